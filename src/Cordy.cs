@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Cordy : MonoBehaviour
+{
+	public static Cordy Inst;
+
+	void Awake ()
+	{
+		Inst = this;
+	}
+}

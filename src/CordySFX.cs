@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CordySFX : MonoBehaviour
+{
+	public AudioSource charge;
+}
